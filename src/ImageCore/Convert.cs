@@ -1,0 +1,99 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Microsoft.Office.Core;
+
+namespace PPTTOALL.ImageCore
+{
+    class Convert
+    {
+        /// <summary>
+        /// Exports every slide of the presentation at itempath into a folder named after the file
+        /// inside path, as "幻灯片N.format". path is joined by plain concatenation, so it must already
+        /// end with a separator.
+        /// </summary>
+        public static void convertcore(string path, string itempath, string imageformat)
+        {
+            Microsoft.Office.Interop.PowerPoint.Slide slide = null;
+            Microsoft.Office.Interop.PowerPoint.Application ppApp = null;
+            Microsoft.Office.Interop.PowerPoint.Presentation presentation = null;
+            try
+            {
+                ppApp = new Microsoft.Office.Interop.PowerPoint.ApplicationClass();
+                // Any folder left by an earlier run is removed first, so only the new slides are
+                // left in it.
+                if (Directory.Exists(path + Path.GetFileNameWithoutExtension(itempath)))
+                {
+                    Directory.Delete(path + Path.GetFileNameWithoutExtension(itempath), true);
+                }
+                object missing = System.Reflection.Missing.Value;
+                // Opened read-only, untitled and without a window, so the source file is never
+                // changed.
+                presentation = ppApp.Presentations.Open(itempath, MsoTriState.msoTrue, MsoTriState.msoTrue, MsoTriState.msoFalse);
+                Directory.CreateDirectory(path + Path.GetFileNameWithoutExtension(itempath));
+                // Slide numbers start at 1, so the file names run from 幻灯片1 up to the slide count.
+                for (int i = 1; i <= presentation.Slides.Count; i++)
+                {
+                    presentation.Slides[1].Shapes[1].Visible = MsoTriState.msoFalse ;
+                    slide = presentation.Slides[i];
+                    // Every slide is exported at 2000 by 1500 pixels, whatever the slide's own
+                    // shape.
+                    slide.Export(path + Path.GetFileNameWithoutExtension(itempath) + "\\幻灯片" + i + "." + imageformat, imageformat, 2000, 1500);
+                }
+
+
+            }
+            catch (Exception e)
+            {
+                return;
+            }
+            finally
+            {
+                // A null presentation means Open never succeeded, and that is the case the message
+                // reports.
+                if (presentation != null)
+                {
+                    presentation.Close();
+                    ppApp.Quit();
+                }
+                else
+                {
+                    MessageBox.Show("当前office不支持转换pptx，请升级office版本至2007以上");
+                }
+                Common.KillExcelProcess();
+            }
+        }
+
+        /// <summary>
+        /// Zero-pads the slide numbers so the file names sort in slide order.
+        /// </summary>
+        public static void renamecore(string path, string imageformat)
+        {
+            int i;
+            string[] filenames = System.IO.Directory.GetFiles(path);
+            int k = filenames.Length;
+            // k1 is the digit count of the file count. With 120 files it is "3", so slide 7
+            // becomes 幻灯片007.
+            string k1 = k.ToString().Length.ToString();
+            //再对幻灯片文件进行重命名
+            System.IO.DirectoryInfo dicInfo = new System.IO.DirectoryInfo(path);
+            System.IO.FileInfo[] files = dicInfo.GetFiles();
+            try
+            {
+                foreach (System.IO.FileInfo f in files)
+                {
+                    // Substring(3) drops the three-character 幻灯片 prefix and leaves the slide
+                    // number.
+                    i = System.Convert.ToInt32(System.IO.Path.GetFileNameWithoutExtension(f.FullName).Substring(3));
+                    System.IO.File.Move(f.FullName, path + "\\幻灯片" + string.Format("{0, 0:D" + k1 + "}", i) + "." + imageformat.ToLower());
+                }
+            }
+            catch (Exception e)
+            {
+
+            }
+
+        }        
+
+    }
+}
