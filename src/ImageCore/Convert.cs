@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 using Microsoft.Office.Core;
@@ -93,7 +95,43 @@ namespace PPTTOALL.ImageCore
 
             }
 
-        }        
+        }
+
+        /// <summary>
+        /// Scales every picture in path to ratio ("640 X 480" gives 640 by 480) and saves it again
+        /// in imageformat; a JPG is saved with quality, from 0 to 100.
+        /// </summary>
+        public static void resizecore(string path, string ratio, string quality, string imageformat)
+        {
+            string[] size = ratio.Split('X');
+            int width = System.Convert.ToInt32(size[0].Trim());
+            int height = System.Convert.ToInt32(size[1].Trim());
+            ImageFormat format = ImageFormat.Jpeg;
+            switch (imageformat.ToUpper())
+            {
+                case "GIF": format = ImageFormat.Gif; break;
+                case "PNG": format = ImageFormat.Png; break;
+                case "BMP": format = ImageFormat.Bmp; break;
+            }
+            EncoderParameters parameters = new EncoderParameters(1);
+            parameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, System.Convert.ToInt64(quality));
+            ImageCodecInfo codec = Array.Find(ImageCodecInfo.GetImageEncoders(), c => c.FormatID == format.Guid);
+            foreach (string file in System.IO.Directory.GetFiles(path))
+            {
+                Bitmap scaled;
+                // The picture is read into memory first, so its own file can be written over.
+                using (MemoryStream ms = new MemoryStream(File.ReadAllBytes(file)))
+                using (Image image = Image.FromStream(ms))
+                {
+                    scaled = new Bitmap(image, width, height);
+                }
+                using (FileStream fs = new FileStream(file, FileMode.Create))
+                {
+                    scaled.Save(fs, codec, format.Equals(ImageFormat.Jpeg) ? parameters : null);
+                }
+                scaled.Dispose();
+            }
+        }
 
     }
 }
