@@ -1,0 +1,51 @@
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace PPTTOALL.Tests
+{
+    public class ConvertTests
+    {
+        [Fact]
+        public void ConvertcoreExportsEverySlideAndRenamecorePadsTheNumbers()
+        {
+            string folder = Ui.TempFolder();
+            string deck = Ui.MakePptx(folder, "deck", 10);
+            string output = Path.Combine(folder, "deck");
+            Directory.CreateDirectory(output);
+            File.WriteAllText(Path.Combine(output, "stale.txt"), "left by an earlier run");
+
+            ImageCore.Convert.convertcore(folder + "/", deck, "BMP");
+            Assert.Equal(Enumerable.Range(1, 10).Select(i => "幻灯片" + i + ".BMP").OrderBy(n => n, System.StringComparer.Ordinal), Ui.Names(output));
+
+            ImageCore.Convert.renamecore(output, "BMP");
+            Assert.Equal(Enumerable.Range(1, 10).Select(i => "幻灯片" + i.ToString("D2") + ".bmp"), Ui.Names(output));
+            using (Image image = Image.FromStream(new MemoryStream(File.ReadAllBytes(Path.Combine(output, "幻灯片07.bmp")))))
+            {
+                Assert.Equal(ImageFormat.Bmp, image.RawFormat);
+                Assert.Equal(new Size(2000, 1500), image.Size);
+            }
+        }
+
+        [Fact]
+        public void APresentationThatCannotBeOpenedIsReportedAndLeavesNoFolder()
+        {
+            string folder = Ui.TempFolder();
+            string broken = Path.Combine(folder, "broken.pptx");
+            File.WriteAllText(broken, "not a presentation");
+            string message = null;
+
+            Ui.Drive(() => ImageCore.Convert.convertcore(folder + "/", broken, "JPG"), top =>
+            {
+                message = top.GetType().Name;
+                top.Close();
+            });
+
+            Assert.NotNull(message);
+            Assert.False(Directory.Exists(Path.Combine(folder, "broken")));
+        }
+    }
+}
