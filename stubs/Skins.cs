@@ -3,10 +3,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Com.Seezt
-{
-}
-
 namespace Com.Seezt.Skins
 {
     /// <summary>A form that holds the tool tip which the designer code of its subclasses uses.</summary>
