@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using Xunit;
 
 namespace PPTTOALL.Tests
@@ -23,11 +22,7 @@ namespace PPTTOALL.Tests
 
             ImageCore.Convert.renamecore(output, "BMP");
             Assert.Equal(Enumerable.Range(1, 10).Select(i => "幻灯片" + i.ToString("D2") + ".bmp"), Ui.Names(output));
-            using (Image image = Image.FromStream(new MemoryStream(File.ReadAllBytes(Path.Combine(output, "幻灯片07.bmp")))))
-            {
-                Assert.Equal(ImageFormat.Bmp, image.RawFormat);
-                Assert.Equal(new Size(2000, 1500), image.Size);
-            }
+            Ui.AssertPicture(Path.Combine(output, "幻灯片07.bmp"), ImageFormat.Bmp, new Size(2000, 1500));
         }
 
         [Fact]

@@ -49,11 +49,7 @@ namespace PPTTOALL.Tests
             Assert.Equal(new[] { "幻灯片1.png", "幻灯片2.png", "幻灯片3.png" }, Ui.Names(Path.Combine(output, "deck")));
             foreach (string file in Directory.GetFiles(Path.Combine(output, "deck")))
             {
-                using (Image image = Image.FromStream(new MemoryStream(File.ReadAllBytes(file))))
-                {
-                    Assert.Equal(ImageFormat.Png, image.RawFormat);
-                    Assert.Equal(new Size(320, 240), image.Size);
-                }
+                Ui.AssertPicture(file, ImageFormat.Png, new Size(320, 240));
             }
         }
 

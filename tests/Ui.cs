@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -106,7 +108,6 @@ namespace PPTTOALL.Tests
         /// <summary>Writes a .pptx holding the given number of slides, each with one shape.</summary>
         public static string MakePptx(string folder, string name, int slides)
         {
-            Directory.CreateDirectory(folder);
             string file = Path.Combine(folder, name + ".pptx");
             using (ZipArchive zip = ZipFile.Open(file, ZipArchiveMode.Create))
             {
@@ -127,6 +128,16 @@ namespace PPTTOALL.Tests
             string folder = Path.Combine(Path.GetTempPath(), "ppttoall-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             return folder;
+        }
+
+        /// <summary>Reads the picture through a stream, as the program does, and checks its format and size.</summary>
+        public static void AssertPicture(string file, ImageFormat format, Size size)
+        {
+            using (Image image = Image.FromStream(new MemoryStream(File.ReadAllBytes(file))))
+            {
+                Assert.Equal(format, image.RawFormat);
+                Assert.Equal(size, image.Size);
+            }
         }
 
         public static string[] Names(string folder)

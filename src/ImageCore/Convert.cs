@@ -125,11 +125,11 @@ namespace PPTTOALL.ImageCore
                 {
                     scaled = new Bitmap(image, width, height);
                 }
+                using (scaled)
                 using (FileStream fs = new FileStream(file, FileMode.Create))
                 {
                     scaled.Save(fs, codec, format.Equals(ImageFormat.Jpeg) ? parameters : null);
                 }
-                scaled.Dispose();
             }
         }
 
