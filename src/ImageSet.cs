@@ -126,9 +126,9 @@ namespace PPTTOALL
                     }
                 }
 
-                // Extensions are compared exactly, so only lowercase ".ppt" and ".pptx" are
-                // accepted here; other dropped files are ignored.
-                if (Path.GetExtension(file) == ".ppt" || Path.GetExtension(file) == ".pptx")
+                // Only ".ppt" and ".pptx" files are accepted here, in any case, as in the browse
+                // dialog; other dropped files are ignored.
+                if (Path.GetExtension(file).ToLower() == ".ppt" || Path.GetExtension(file).ToLower() == ".pptx")
                 {
                     if (add == true)
                     {

@@ -69,11 +69,11 @@ namespace PPTTOALL.Tests
         }
 
         [Fact]
-        public void DroppingAddsEachPresentationOnceAndLeavesOtherFilesOut()
+        public void DroppingAddsEachPresentationOnceWhateverTheCaseOfItsExtensionAndLeavesOtherFilesOut()
         {
             ImageSet set = new ImageSet(new MainForm(false));
             string deck = Ui.MakePptx(Ui.TempFolder(), "deck", 1);
-            DataObject files = new DataObject(DataFormats.FileDrop, new[] { deck, deck, "notes.txt" });
+            DataObject files = new DataObject(DataFormats.FileDrop, new[] { deck, deck, "notes.txt", "SLIDES.PPTX" });
             MethodInfo raise = typeof(Control).GetMethod("OnDragEnter", BindingFlags.NonPublic | BindingFlags.Instance);
             DragEventArgs enter = new DragEventArgs(files, 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
 
@@ -83,7 +83,7 @@ namespace PPTTOALL.Tests
 
             Assert.Equal(DragDropEffects.Copy, enter.Effect);
             Assert.Null(set.listViewforimage.BackgroundImage);
-            Assert.Equal(new[] { deck }, set.listViewforimage.Items.Cast<ListViewItem>().Select(i => i.Text));
+            Assert.Equal(new[] { deck, "SLIDES.PPTX" }, set.listViewforimage.Items.Cast<ListViewItem>().Select(i => i.Text));
         }
 
         [Fact]
