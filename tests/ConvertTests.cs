@@ -12,7 +12,7 @@ namespace PPTTOALL.Tests
         public void ConvertcoreExportsEverySlideAndRenamecorePadsTheNumbers()
         {
             string folder = Ui.TempFolder();
-            string deck = Ui.MakePptx(folder, "deck", 10);
+            string deck = Ui.MakePptx(folder, "deck", 10, true);
             string output = Path.Combine(folder, "deck");
             Directory.CreateDirectory(output);
             File.WriteAllText(Path.Combine(output, "stale.txt"), "left by an earlier run");
@@ -41,6 +41,24 @@ namespace PPTTOALL.Tests
 
             Assert.NotNull(message);
             Assert.False(Directory.Exists(Path.Combine(folder, "broken")));
+        }
+
+        [Fact]
+        public void AFailureAfterThePresentationOpensIsReported()
+        {
+            string folder = Ui.TempFolder();
+            string deck = Ui.MakePptx(folder, "deck", 2);
+            // A file named like the output folder keeps the folder from being made.
+            File.WriteAllText(Path.Combine(folder, "deck"), "");
+            string message = null;
+
+            Ui.Drive(() => ImageCore.Convert.convertcore(folder + "/", deck, "JPG"), top =>
+            {
+                message = top.GetType().Name;
+                top.Close();
+            });
+
+            Assert.NotNull(message);
         }
     }
 }

@@ -105,8 +105,8 @@ namespace PPTTOALL.Tests
             return Find<Com.Seezt.Skins.BasicButton>(root, b => b.Texts == caption);
         }
 
-        /// <summary>Writes a .pptx holding the given number of slides, each with one shape.</summary>
-        public static string MakePptx(string folder, string name, int slides)
+        /// <summary>Writes a .pptx holding the given number of slides, each with one shape, or none on slide 1 when firstSlideEmpty.</summary>
+        public static string MakePptx(string folder, string name, int slides, bool firstSlideEmpty = false)
         {
             string file = Path.Combine(folder, name + ".pptx");
             using (ZipArchive zip = ZipFile.Open(file, ZipArchiveMode.Create))
@@ -116,7 +116,7 @@ namespace PPTTOALL.Tests
                     using (StreamWriter w = new StreamWriter(zip.CreateEntry("ppt/slides/slide" + i + ".xml").Open(), Encoding.UTF8))
                     {
                         w.Write("<p:sld xmlns:p=\"http://schemas.openxmlformats.org/presentationml/2006/main\"><p:cSld><p:spTree>"
-                            + "<p:nvGrpSpPr/><p:grpSpPr/><p:sp/></p:spTree></p:cSld></p:sld>");
+                            + "<p:nvGrpSpPr/><p:grpSpPr/>" + (i == 1 && firstSlideEmpty ? "" : "<p:sp/>") + "</p:spTree></p:cSld></p:sld>");
                     }
                 }
             }

@@ -36,7 +36,6 @@ namespace PPTTOALL.ImageCore
                 // Slide numbers start at 1, so the file names run from 幻灯片1 up to the slide count.
                 for (int i = 1; i <= presentation.Slides.Count; i++)
                 {
-                    presentation.Slides[1].Shapes[1].Visible = MsoTriState.msoFalse ;
                     slide = presentation.Slides[i];
                     // Every slide is exported at 2000 by 1500 pixels, whatever the slide's own
                     // shape.
@@ -47,6 +46,12 @@ namespace PPTTOALL.ImageCore
             }
             catch (Exception e)
             {
+                // A failure once the presentation is open is reported here; the finally reports
+                // one before it.
+                if (presentation != null)
+                {
+                    MessageBox.Show(itempath + "\n" + e.Message);
+                }
                 return;
             }
             finally
@@ -56,11 +61,14 @@ namespace PPTTOALL.ImageCore
                 if (presentation != null)
                 {
                     presentation.Close();
-                    ppApp.Quit();
                 }
                 else
                 {
                     MessageBox.Show("当前office不支持转换pptx，请升级office版本至2007以上");
+                }
+                if (ppApp != null)
+                {
+                    ppApp.Quit();
                 }
                 Common.KillExcelProcess();
             }
@@ -92,7 +100,7 @@ namespace PPTTOALL.ImageCore
             }
             catch (Exception e)
             {
-
+                MessageBox.Show(path + "\n" + e.Message);
             }
 
         }
