@@ -132,7 +132,7 @@ namespace PPTTOALL
                 {
                     if (add == true)
                     {
-                        listViewforimage.Items.Add(file); ;
+                        listViewforimage.Items.Add(file);
                     }
                 }
                 add = true;

@@ -28,7 +28,6 @@ namespace PPTTOALL.ImageCore
                 {
                     Directory.Delete(path + Path.GetFileNameWithoutExtension(itempath), true);
                 }
-                object missing = System.Reflection.Missing.Value;
                 // Opened read-only, untitled and without a window, so the source file is never
                 // changed.
                 presentation = ppApp.Presentations.Open(itempath, MsoTriState.msoTrue, MsoTriState.msoTrue, MsoTriState.msoFalse);
