@@ -7,7 +7,7 @@ namespace PPTTOALL
         /// <summary>
         /// Ends the PowerPoint processes (POWERPNT) that a conversion leaves running.
         /// </summary>
-        public static void KillExcelProcess()
+        public static void KillPowerPointProcess()
         {
             foreach (Process process in Process.GetProcessesByName("POWERPNT"))
             {

@@ -69,7 +69,7 @@ namespace PPTTOALL.ImageCore
                 {
                     ppApp.Quit();
                 }
-                Common.KillExcelProcess();
+                Common.KillPowerPointProcess();
             }
         }
 
